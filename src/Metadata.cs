@@ -1,4 +1,12 @@
 using System.Reflection;
+[assembly: AssemblyCompany(Metadata.COMPANY)]
+[assembly: AssemblyProduct(Metadata.PRODUCT)]
+[assembly: AssemblyDescription(Metadata.DESCRIPTION + Metadata.ASSEMBLY_DESCRIPTION)]
+[assembly: AssemblyTitle(Metadata.TITLE)]
+[assembly: AssemblyCopyright(Metadata.COPYRIGHT_NOTICE)]
+[assembly: AssemblyFileVersion(Metadata.FILE_VERSION)]
+[assembly: AssemblyVersion(Metadata.ASSEMBLY_VERSION)]
+[assembly: AssemblyInformationalVersion(Metadata.ASSEMBLY_INFO_VERSION)]
 
 internal static class Metadata
 {
